@@ -13,6 +13,7 @@ namespace Ch5_Accumulator.Tests
         private const string First = "Please enter first debit or null to quit";
         private const string Next = "Please enter next debit or null to quit";
         private const string Message = "MessageBox";
+        private const string Rule = "_________________________________";
 
         // Types the beginning balance and clicks Compute, answering each modal dialog from a Timer on this
         // thread: an InputBox gets the next reply and OK, a MessageBox its OK. Returns each dialog's prompt.
@@ -82,7 +83,7 @@ namespace Ch5_Accumulator.Tests
             using (var form = Open())
             {
                 Assert.Equal(new[] { First, Next, Next }, Compute(form, "100", "20", 5.5.ToString(), ""));
-                Assert.Equal(new[] { 20.0.ToString("c"), 5.5.ToString("c"), "_________________________________", "Balance " + 74.5.ToString("c") },
+                Assert.Equal(new[] { 20.0.ToString("c"), 5.5.ToString("c"), Rule, "Balance " + 74.5.ToString("c") },
                     form.lstEntries.Items.Cast<string>());
             }
         }
@@ -96,7 +97,7 @@ namespace Ch5_Accumulator.Tests
                 Assert.Empty(form.lstEntries.Items);
 
                 Assert.Equal(new[] { First, Message, Next, Next }, Compute(form, "100", "abc", "20", ""));
-                Assert.Equal(new[] { 20.0.ToString("c"), "_________________________________", "Balance " + 80.0.ToString("c") },
+                Assert.Equal(new[] { 20.0.ToString("c"), Rule, "Balance " + 80.0.ToString("c") },
                     form.lstEntries.Items.Cast<string>());
             }
         }
